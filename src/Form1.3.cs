@@ -266,8 +266,8 @@ namespace Sokol {
                     comboBox255.SelectedIndex = (int)output[17];
                     comboBox254.SelectedIndex = (int)output[18];
                     comboBox253.SelectedIndex = (int)output[19];
-                    comboBox252.SelectedIndex = (int)output[20];
-                    comboBox251.SelectedIndex = (int)output[21];
+                    comboBox251.SelectedIndex = (int)output[20];
+                    comboBox250.SelectedIndex = (int)output[21];
                     // Inverted as in read_pdu_4: byte 50 selects item 0 and byte 0 selects item
                     // 50.
                     comboBox275.SelectedIndex = 50 - output[22];
@@ -351,8 +351,8 @@ namespace Sokol {
             transmit[17] = Convert.ToByte(comboBox255.SelectedIndex);
             transmit[18] = Convert.ToByte(comboBox254.SelectedIndex);
             transmit[19] = Convert.ToByte(comboBox253.SelectedIndex);
-            transmit[20] = Convert.ToByte(comboBox252.SelectedIndex);
-            transmit[21] = Convert.ToByte(comboBox251.SelectedIndex);
+            transmit[20] = Convert.ToByte(comboBox251.SelectedIndex);
+            transmit[21] = Convert.ToByte(comboBox250.SelectedIndex);
             // Index 0 sends 50 and index 50 sends 0. A missing selection or an index above 50
             // throws OverflowException out of this method.
             transmit[22] = Convert.ToByte(50 - comboBox275.SelectedIndex);

@@ -163,10 +163,7 @@ namespace Sokol.Tests
                 line.Kill();
                 line.WaitForExit();
             }
-            for (int i = 0; i < 100 && File.Exists(Port); i++)
-            {
-                Thread.Sleep(50);
-            }
+            File.Delete(Port);
         }
 
         public void Dispose()
