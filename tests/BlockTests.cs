@@ -31,41 +31,44 @@ namespace Sokol.Tests
                 session.Connect();
                 List<Control> settings = Settings(session.Get<TabPage>(page)).ToList();
                 Dictionary<Control, object> defaults = settings.ToDictionary(c => c, Value);
-                int plain = 60, reversed = 1, number = 100;
-                foreach (Control control in settings)
+                // A page with a radio choice makes one round for each of its radio buttons.
+                foreach (RadioButton choice in settings.OfType<RadioButton>().DefaultIfEmpty())
                 {
-                    var list = control as ComboBox;
-                    if (list != null)
+                    int plain = 60, reversed = 1, number = 100;
+                    foreach (Control control in settings)
                     {
-                        list.SelectedIndex = list.Items.Count == 51 ? reversed++ : plain++;
+                        var list = control as ComboBox;
+                        if (list != null)
+                        {
+                            list.SelectedIndex = list.Items.Count == 51 ? reversed++ : plain++;
+                        }
+                        var value = control as NumericUpDown;
+                        if (value != null)
+                        {
+                            value.Value = number++;
+                        }
+                        var box = control as CheckBox;
+                        if (box != null)
+                        {
+                            box.Checked = true;
+                        }
                     }
-                    var value = control as NumericUpDown;
-                    if (value != null)
+                    if (choice != null)
                     {
-                        value.Value = number++;
+                        choice.Checked = true;
                     }
-                    var box = control as CheckBox;
-                    if (box != null)
-                    {
-                        box.Checked = true;
-                    }
-                }
-                RadioButton choice = settings.OfType<RadioButton>().FirstOrDefault();
-                if (choice != null)
-                {
-                    choice.Checked = true;
-                }
-                List<string> written = settings.Select(Describe).ToList();
+                    List<string> written = settings.Select(Describe).ToList();
 
-                session.Press(page, write);
-                foreach (Control control in settings)
-                {
-                    SetValue(control, defaults[control]);
-                }
-                session.Press(page, read);
+                    session.Press(page, write);
+                    foreach (Control control in settings)
+                    {
+                        SetValue(control, defaults[control]);
+                    }
+                    session.Press(page, read);
 
-                Assert.Empty(session.Messages);
-                Assert.Equal(written, settings.Select(Describe));
+                    Assert.Empty(session.Messages);
+                    Assert.Equal(written, settings.Select(Describe));
+                }
             }
         }
 

@@ -54,9 +54,9 @@ namespace Sokol.Tests
         }
 
         [Theory]
-        [InlineData(5, 131, 0, "Сбой передачи данных!")]
-        [InlineData(5, 130, 60, "Неверный ответ устройства")]
-        [InlineData(7, 130, 0, "Устройство не отвечает!")]
+        [InlineData(5, 135, 0, "Сбой передачи данных!")]
+        [InlineData(5, 134, 60, "Неверный ответ устройства")]
+        [InlineData(7, 134, 0, "Устройство не отвечает!")]
         public void A_read_fails_on_a_wrong_code_a_byte_past_a_list_or_another_address(int address, int code, int byte22, string message)
         {
             using (FormSession session = FormSession.WithScript())
@@ -69,7 +69,7 @@ namespace Sokol.Tests
                 reply[1] = (byte)address;
                 reply[2] = (byte)code;
                 reply[22] = (byte)byte22;
-                byte[] request = session.Script(1, sent => reply, () => Assert.False(session.Form.read_pdu_1()))[0];
+                byte[] request = session.Script(1, sent => reply, () => Assert.False(session.Form.read_sk_1()))[0];
                 Assert.Equal(5, request[1]);
                 Assert.Equal(new[] { message }, session.Messages);
             }
