@@ -168,7 +168,7 @@ namespace Sokol.Tests
 
         public void Dispose()
         {
-            closer.Stop();
+            closer.Dispose();
             Form._disconnect();
             Form.Dispose();
             StopLine();
