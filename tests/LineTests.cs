@@ -12,12 +12,9 @@ namespace Sokol.Tests
             using (FormSession session = FormSession.WithDevice())
             {
                 session.Connect();
-                Assert.True(session.Get<PictureBox>("pictureBox7").Visible);
-                Assert.False(session.Get<PictureBox>("pictureBox6").Visible);
+                AssertConnected(session, true);
                 session.Click("pictureBox7");
-                Assert.False(session.Form.tabControl1.Enabled);
-                Assert.False(session.Get<PictureBox>("pictureBox7").Visible);
-                Assert.True(session.Get<PictureBox>("pictureBox6").Visible);
+                AssertConnected(session, false);
             }
         }
 
@@ -29,9 +26,7 @@ namespace Sokol.Tests
                 session.StopLine();
                 session.Get<ComboBox>("comboBox51").SelectedItem = FormSession.Port;
                 session.Click("pictureBox6");
-                Assert.False(session.Form.tabControl1.Enabled);
-                Assert.True(session.Get<PictureBox>("pictureBox6").Visible);
-                Assert.False(session.Get<PictureBox>("pictureBox7").Visible);
+                AssertConnected(session, false);
             }
         }
 
@@ -75,6 +70,14 @@ namespace Sokol.Tests
                 Assert.Equal(0, session.Get<NumericUpDown>("numericUpDown13").Value);
                 Assert.Single(session.Messages);
             }
+        }
+
+        /// <summary>The tabs and the disconnect picture show a connection, the connect picture its absence.</summary>
+        static void AssertConnected(FormSession session, bool connected)
+        {
+            Assert.Equal(connected, session.Form.tabControl1.Enabled);
+            Assert.Equal(connected, session.Get<PictureBox>("pictureBox7").Visible);
+            Assert.Equal(!connected, session.Get<PictureBox>("pictureBox6").Visible);
         }
     }
 }
