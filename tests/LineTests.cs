@@ -72,6 +72,27 @@ namespace Sokol.Tests
             }
         }
 
+        [Fact]
+        public void A_reset_that_gets_no_answer_is_reported_as_failed_once()
+        {
+            using (FormSession session = FormSession.WithDevice())
+            {
+                session.Connect();
+                CheckBox allow = session.Get<CheckBox>("checkBox92");
+                allow.Checked = true;
+                session.Press("tabPage24", "button41");
+                session.Messages.Clear();
+
+                session.Get<RadioButton>("radioButton1").Checked = true;
+                session.Get<NumericUpDown>("numericUpDown1").Value = 2;
+                allow.Checked = true;
+                session.Press("tabPage24", "button41");
+                Assert.Equal(new[] { "Устройство не отвечает!", "Сбой передачи данных!" }, session.Messages);
+                Assert.False(allow.Checked);
+                Assert.Equal(Cursors.Default, session.Form.Cursor);
+            }
+        }
+
         /// <summary>The tabs and the disconnect picture show a connection, the connect picture its absence.</summary>
         static void AssertConnected(FormSession session, bool connected)
         {
