@@ -28,10 +28,9 @@ namespace Sokol
                 }
                 else
                 {
-                    // Shown once, on the 100th poll, about 5 s in. Show is modal and blocks this
-                    // thread until the user closes it, and polling then resumes for the remaining
-                    // passes.
-                    if (count == 99)
+                    // Shown once, on the last poll, about 10 s in, when no reply came within the
+                    // limit.
+                    if (count == 199)
                     {
                         MessageBox.Show("  Ошибка №801: \r \r      Превышен лимит ожидания ответа от устройства!", "Устройство не отвечает!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
