@@ -475,9 +475,8 @@ namespace Sokol {
 
 
             flagReciv = false;
-            // The command code comes from the posylka field rather than a literal. Whatever it
-            // holds at call time is sent, while the reply check below stays fixed at 133.
-            transmit[2] = posylka;
+            // Command 33 asks for the extended block, and its reply must carry 133.
+            transmit[2] = 33;
             transmit[3] = 1;
 
             transmitt();
@@ -600,7 +599,7 @@ namespace Sokol {
         //-------------------------Чтение массива конфиг. параметров для 3-го дат-ка Т и дополнительных 4-го порта---------
         public bool read_sensor_3() {
             // Same exchanges as read_sensor_2 for sensor 2 (transmit[3] = 2). Its second request
-            // again takes its code from posylka and expects 133.
+            // again sends command 33 and expects 133.
             flagReciv = false;
             transmit[2] = 32;
             transmit[3] = 2;
@@ -654,9 +653,9 @@ namespace Sokol {
 
 
             flagReciv = false;
-            // Same posylka-based command code as in read_sensor_2. The unit byte alone tells the
+            // Same command 33 as in read_sensor_2. The unit byte alone tells the
             // two sensors apart.
-            transmit[2] = posylka;
+            transmit[2] = 33;
             transmit[3] = 2;
 
             transmitt();

@@ -186,9 +186,9 @@ Cursor=Cursors.Default;
                             // The second request is reached only when the first reply was applied
                             // without an exception.
                             flagReciv = false;
-                            // The command byte is taken from posylka. Whatever it holds, only a
+                            // Command 33 asks for the extended block; only a
                             // reply code of 133 is accepted below.
-                            transmit[2] = posylka;
+                            transmit[2] = 33;
                             transmit[3] = 3;
                             transmitt();
                             if(!wait())

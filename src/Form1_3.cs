@@ -106,7 +106,7 @@ namespace Sokol
 		// Чтение уставок датчика
 		public bool read_sensor_1()
 		{
-			// Sends command 32 with byte 3 = 0, then a second frame whose command byte is posylka.
+			// Sends command 32 with byte 3 = 0, then a second frame with command 33.
 			// Each reply is checked by its code byte output[2]: 132 for the first, 133 for the
 			// second. A failed wait() returns false with no message; a wrong code or an
 			// out-of-range value shows one.
@@ -161,9 +161,9 @@ namespace Sokol
 			// Sent only after the first reply has been fully applied, so a failure from here on
 			// leaves the first set of boxes already updated.
 			flagReciv = false;
-			// The command byte comes from posylka, but the reply is still expected to carry code
+			// Command 33 asks for the extended block, and the reply must carry code
 			// 133.
-			transmit[2] = posylka;
+			transmit[2] = 33;
 			transmit[3] = 0;
 			transmitt();
 			if (!wait()) {return false;}
