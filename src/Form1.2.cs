@@ -859,15 +859,15 @@ namespace Sokol
                     // These lists run in reverse to the byte: index = 50 - byte. Byte 0 selects
                     // item 50 and byte 20 selects item 30. A byte above 50 gives a negative index
                     // and raises error 802.
-                    comboBox81.SelectedIndex = 50 - (int)output[22];
-                    comboBox79.SelectedIndex = 50 - (int)output[23];
-                    comboBox77.SelectedIndex = 50 - (int)output[24];
-                    comboBox75.SelectedIndex = 50 - (int)output[25];
-                    comboBox73.SelectedIndex = 50 - (int)output[26];
-                    comboBox71.SelectedIndex = 50 - (int)output[27];
-                    comboBox69.SelectedIndex = 50 - (int)output[28];
-                    comboBox67.SelectedIndex = 50 - (int)output[29];
-                    comboBox65.SelectedIndex = 50 - (int)output[30];
+                    comboBox81.SelectedIndex = 50 - output[22];
+                    comboBox79.SelectedIndex = 50 - output[23];
+                    comboBox77.SelectedIndex = 50 - output[24];
+                    comboBox75.SelectedIndex = 50 - output[25];
+                    comboBox73.SelectedIndex = 50 - output[26];
+                    comboBox71.SelectedIndex = 50 - output[27];
+                    comboBox69.SelectedIndex = 50 - output[28];
+                    comboBox67.SelectedIndex = 50 - output[29];
+                    comboBox65.SelectedIndex = 50 - output[30];
 
                     // Value must lie within the control's Minimum..Maximum, otherwise it throws
                     // and error 802 is shown.

@@ -27,24 +27,24 @@ namespace Sokol {
                     // Bytes 4–21 map straight to list indexes. A byte past the last item of its
                     // list makes SelectedIndex throw ArgumentOutOfRangeException, which is caught
                     // below. Lists assigned before the failing one keep their new values.
-                    comboBox231.SelectedIndex = (int)output[4];
-                    comboBox228.SelectedIndex = (int)output[5];
-                    comboBox226.SelectedIndex = (int)output[6];
-                    comboBox224.SelectedIndex = (int)output[7];
-                    comboBox222.SelectedIndex = (int)output[8];
-                    comboBox220.SelectedIndex = (int)output[9];
-                    comboBox218.SelectedIndex = (int)output[10];
-                    comboBox216.SelectedIndex = (int)output[11];
-                    comboBox214.SelectedIndex = (int)output[12];
-                    comboBox230.SelectedIndex = (int)output[13];
-                    comboBox212.SelectedIndex = (int)output[14];
-                    comboBox211.SelectedIndex = (int)output[15];
-                    comboBox210.SelectedIndex = (int)output[16];
-                    comboBox209.SelectedIndex = (int)output[17];
-                    comboBox208.SelectedIndex = (int)output[18];
-                    comboBox207.SelectedIndex = (int)output[19];
-                    comboBox205.SelectedIndex = (int)output[20];
-                    comboBox204.SelectedIndex = (int)output[21];
+                    comboBox231.SelectedIndex = output[4];
+                    comboBox228.SelectedIndex = output[5];
+                    comboBox226.SelectedIndex = output[6];
+                    comboBox224.SelectedIndex = output[7];
+                    comboBox222.SelectedIndex = output[8];
+                    comboBox220.SelectedIndex = output[9];
+                    comboBox218.SelectedIndex = output[10];
+                    comboBox216.SelectedIndex = output[11];
+                    comboBox214.SelectedIndex = output[12];
+                    comboBox230.SelectedIndex = output[13];
+                    comboBox212.SelectedIndex = output[14];
+                    comboBox211.SelectedIndex = output[15];
+                    comboBox210.SelectedIndex = output[16];
+                    comboBox209.SelectedIndex = output[17];
+                    comboBox208.SelectedIndex = output[18];
+                    comboBox207.SelectedIndex = output[19];
+                    comboBox205.SelectedIndex = output[20];
+                    comboBox204.SelectedIndex = output[21];
                     // Bytes 22–30 are stored inverted, so index = 50 − byte. Byte 50 selects item
                     // 0 and byte 0 selects item 50. Byte 51 gives −1, which clears the selection
                     // without an exception, and any byte above 51 gives an index below −1, which
@@ -60,8 +60,8 @@ namespace Sokol {
                     comboBox213.SelectedIndex = 50 - output[30];
                     // NumericUpDown.Value throws ArgumentOutOfRangeException when the byte lies
                     // outside the control's Minimum..Maximum, and that lands in the catch.
-                    numericUpDown8.Value = (decimal)output[31];
-                    numericUpDown9.Value = (decimal)output[32];
+                    numericUpDown8.Value = output[31];
+                    numericUpDown9.Value = output[32];
                 }
                 catch {
                     // Reached for any exception in the block above. The message does not say which
@@ -90,17 +90,17 @@ namespace Sokol {
             // The extended reply is read only at bytes 4–11 and 22. Its other bytes are ignored.
             if (output[2] == 131) {	//если дополнительные свойства устройства блока видеорег.с ПДУ (Форма упр. при настройке ВУ)
                 try {
-                    comboBox197.SelectedIndex = (int)output[4];
-                    comboBox201.SelectedIndex = (int)output[5];
-                    comboBox203.SelectedIndex = (int)output[6];
-                    comboBox202.SelectedIndex = (int)output[7];
-                    comboBox195.SelectedIndex = (int)output[8];
-                    comboBox199.SelectedIndex = (int)output[9];
-                    comboBox198.SelectedIndex = (int)output[10];
-                    comboBox196.SelectedIndex = (int)output[11];
+                    comboBox197.SelectedIndex = output[4];
+                    comboBox201.SelectedIndex = output[5];
+                    comboBox203.SelectedIndex = output[6];
+                    comboBox202.SelectedIndex = output[7];
+                    comboBox195.SelectedIndex = output[8];
+                    comboBox199.SelectedIndex = output[9];
+                    comboBox198.SelectedIndex = output[10];
+                    comboBox196.SelectedIndex = output[11];
                     // Byte 22 of this reply is a direct index, unlike the inverted bytes 22–30 of
                     // the first block.
-                    comboBox206.SelectedIndex = (int)output[22];
+                    comboBox206.SelectedIndex = output[22];
                 }
                 catch {
                     MessageBox.Show("Ошибка №828:\rНеверный ответ устройства...",
@@ -250,24 +250,24 @@ namespace Sokol {
             // target controls differ.
             if (output[2] == 130) {	//если свойства устройства блока видеорег.с ПДУ (Форма упр. при настройке ВУ)
                 try {
-                    comboBox277.SelectedIndex = (int)output[4];
-                    comboBox274.SelectedIndex = (int)output[5];
-                    comboBox272.SelectedIndex = (int)output[6];
-                    comboBox270.SelectedIndex = (int)output[7];
-                    comboBox268.SelectedIndex = (int)output[8];
-                    comboBox266.SelectedIndex = (int)output[9];
-                    comboBox264.SelectedIndex = (int)output[10];
-                    comboBox262.SelectedIndex = (int)output[11];
-                    comboBox260.SelectedIndex = (int)output[12];
-                    comboBox276.SelectedIndex = (int)output[13];
-                    comboBox258.SelectedIndex = (int)output[14];
-                    comboBox257.SelectedIndex = (int)output[15];
-                    comboBox256.SelectedIndex = (int)output[16];
-                    comboBox255.SelectedIndex = (int)output[17];
-                    comboBox254.SelectedIndex = (int)output[18];
-                    comboBox253.SelectedIndex = (int)output[19];
-                    comboBox251.SelectedIndex = (int)output[20];
-                    comboBox250.SelectedIndex = (int)output[21];
+                    comboBox277.SelectedIndex = output[4];
+                    comboBox274.SelectedIndex = output[5];
+                    comboBox272.SelectedIndex = output[6];
+                    comboBox270.SelectedIndex = output[7];
+                    comboBox268.SelectedIndex = output[8];
+                    comboBox266.SelectedIndex = output[9];
+                    comboBox264.SelectedIndex = output[10];
+                    comboBox262.SelectedIndex = output[11];
+                    comboBox260.SelectedIndex = output[12];
+                    comboBox276.SelectedIndex = output[13];
+                    comboBox258.SelectedIndex = output[14];
+                    comboBox257.SelectedIndex = output[15];
+                    comboBox256.SelectedIndex = output[16];
+                    comboBox255.SelectedIndex = output[17];
+                    comboBox254.SelectedIndex = output[18];
+                    comboBox253.SelectedIndex = output[19];
+                    comboBox251.SelectedIndex = output[20];
+                    comboBox250.SelectedIndex = output[21];
                     // Inverted as in read_pdu_4: byte 50 selects item 0 and byte 0 selects item
                     // 50.
                     comboBox275.SelectedIndex = 50 - output[22];
@@ -279,8 +279,8 @@ namespace Sokol {
                     comboBox263.SelectedIndex = 50 - output[28];
                     comboBox261.SelectedIndex = 50 - output[29];
                     comboBox259.SelectedIndex = 50 - output[30];
-                    numericUpDown10.Value = (decimal)output[31];
-                    numericUpDown11.Value = (decimal)output[32];
+                    numericUpDown10.Value = output[31];
+                    numericUpDown11.Value = output[32];
                 }
                 catch {
                     MessageBox.Show("Ошибка №832:\rНеверный ответ устройства...",
@@ -304,15 +304,15 @@ namespace Sokol {
             if (!wait()) { return false; }
             if (output[2] == 131) {	//если дополнительные свойства устройства блока видеорег.с ПДУ (Форма упр. при настройке ВУ)
                 try {
-                    comboBox243.SelectedIndex = (int)output[4];
-                    comboBox247.SelectedIndex = (int)output[5];
-                    comboBox249.SelectedIndex = (int)output[6];
-                    comboBox248.SelectedIndex = (int)output[7];
-                    comboBox241.SelectedIndex = (int)output[8];
-                    comboBox245.SelectedIndex = (int)output[9];
-                    comboBox244.SelectedIndex = (int)output[10];
-                    comboBox242.SelectedIndex = (int)output[11];
-                    comboBox252.SelectedIndex = (int)output[22];
+                    comboBox243.SelectedIndex = output[4];
+                    comboBox247.SelectedIndex = output[5];
+                    comboBox249.SelectedIndex = output[6];
+                    comboBox248.SelectedIndex = output[7];
+                    comboBox241.SelectedIndex = output[8];
+                    comboBox245.SelectedIndex = output[9];
+                    comboBox244.SelectedIndex = output[10];
+                    comboBox242.SelectedIndex = output[11];
+                    comboBox252.SelectedIndex = output[22];
                 }
                 catch {
                     MessageBox.Show("Ошибка №834:\rНеверный ответ устройства...",
@@ -430,24 +430,24 @@ namespace Sokol {
             if (!wait()) { return false; }
             if (output[2] == 132) {	//если свойства 2-го датчика (Форма упр. при настройке ВУ)
                 try {
-                    comboBox305.SelectedIndex = (int)output[4];
-                    comboBox302.SelectedIndex = (int)output[5];
-                    comboBox300.SelectedIndex = (int)output[6];
-                    comboBox298.SelectedIndex = (int)output[7];
-                    comboBox296.SelectedIndex = (int)output[8];
-                    comboBox294.SelectedIndex = (int)output[9];
-                    comboBox292.SelectedIndex = (int)output[10];
-                    comboBox290.SelectedIndex = (int)output[11];
-                    comboBox288.SelectedIndex = (int)output[12];
-                    comboBox304.SelectedIndex = (int)output[13];
-                    comboBox286.SelectedIndex = (int)output[14];
-                    comboBox285.SelectedIndex = (int)output[15];
-                    comboBox284.SelectedIndex = (int)output[16];
-                    comboBox283.SelectedIndex = (int)output[17];
-                    comboBox282.SelectedIndex = (int)output[18];
-                    comboBox281.SelectedIndex = (int)output[19];
-                    comboBox279.SelectedIndex = (int)output[20];
-                    comboBox278.SelectedIndex = (int)output[21];
+                    comboBox305.SelectedIndex = output[4];
+                    comboBox302.SelectedIndex = output[5];
+                    comboBox300.SelectedIndex = output[6];
+                    comboBox298.SelectedIndex = output[7];
+                    comboBox296.SelectedIndex = output[8];
+                    comboBox294.SelectedIndex = output[9];
+                    comboBox292.SelectedIndex = output[10];
+                    comboBox290.SelectedIndex = output[11];
+                    comboBox288.SelectedIndex = output[12];
+                    comboBox304.SelectedIndex = output[13];
+                    comboBox286.SelectedIndex = output[14];
+                    comboBox285.SelectedIndex = output[15];
+                    comboBox284.SelectedIndex = output[16];
+                    comboBox283.SelectedIndex = output[17];
+                    comboBox282.SelectedIndex = output[18];
+                    comboBox281.SelectedIndex = output[19];
+                    comboBox279.SelectedIndex = output[20];
+                    comboBox278.SelectedIndex = output[21];
                     // Same inversion as the unit blocks: index = 50 − byte, and any byte above 51
                     // throws into the catch.
                     comboBox303.SelectedIndex = 50 - output[22];
@@ -485,16 +485,16 @@ namespace Sokol {
             // block's values already applied.
             if (output[2] == 133) {	//если дополнительные свойства 2-го датчика (Форма упр. при настройке ВУ)
                 try {
-                    comboBox317.SelectedIndex = (int)output[4];
-                    comboBox321.SelectedIndex = (int)output[5];
-                    comboBox323.SelectedIndex = (int)output[6];
-                    comboBox322.SelectedIndex = (int)output[7];
-                    comboBox315.SelectedIndex = (int)output[8];
-                    comboBox319.SelectedIndex = (int)output[9];
-                    comboBox318.SelectedIndex = (int)output[10];
-                    comboBox316.SelectedIndex = (int)output[11];
+                    comboBox317.SelectedIndex = output[4];
+                    comboBox321.SelectedIndex = output[5];
+                    comboBox323.SelectedIndex = output[6];
+                    comboBox322.SelectedIndex = output[7];
+                    comboBox315.SelectedIndex = output[8];
+                    comboBox319.SelectedIndex = output[9];
+                    comboBox318.SelectedIndex = output[10];
+                    comboBox316.SelectedIndex = output[11];
                     // Direct index here as well, not inverted.
-                    comboBox280.SelectedIndex = (int)output[22];
+                    comboBox280.SelectedIndex = output[22];
                 }
                 catch {
                     MessageBox.Show("Ошибка №840:\rНеверный ответ устройства...",
@@ -608,24 +608,24 @@ namespace Sokol {
             if (!wait()) { return false; }
             if (output[2] == 132) {	//если свойства 3-го датчика (Форма упр. при настройке ВУ)
                 try {
-                    comboBox351.SelectedIndex = (int)output[4];
-                    comboBox348.SelectedIndex = (int)output[5];
-                    comboBox346.SelectedIndex = (int)output[6];
-                    comboBox344.SelectedIndex = (int)output[7];
-                    comboBox342.SelectedIndex = (int)output[8];
-                    comboBox340.SelectedIndex = (int)output[9];
-                    comboBox338.SelectedIndex = (int)output[10];
-                    comboBox336.SelectedIndex = (int)output[11];
-                    comboBox334.SelectedIndex = (int)output[12];
-                    comboBox350.SelectedIndex = (int)output[13];
-                    comboBox332.SelectedIndex = (int)output[14];
-                    comboBox331.SelectedIndex = (int)output[15];
-                    comboBox330.SelectedIndex = (int)output[16];
-                    comboBox329.SelectedIndex = (int)output[17];
-                    comboBox328.SelectedIndex = (int)output[18];
-                    comboBox327.SelectedIndex = (int)output[19];
-                    comboBox325.SelectedIndex = (int)output[20];
-                    comboBox324.SelectedIndex = (int)output[21];
+                    comboBox351.SelectedIndex = output[4];
+                    comboBox348.SelectedIndex = output[5];
+                    comboBox346.SelectedIndex = output[6];
+                    comboBox344.SelectedIndex = output[7];
+                    comboBox342.SelectedIndex = output[8];
+                    comboBox340.SelectedIndex = output[9];
+                    comboBox338.SelectedIndex = output[10];
+                    comboBox336.SelectedIndex = output[11];
+                    comboBox334.SelectedIndex = output[12];
+                    comboBox350.SelectedIndex = output[13];
+                    comboBox332.SelectedIndex = output[14];
+                    comboBox331.SelectedIndex = output[15];
+                    comboBox330.SelectedIndex = output[16];
+                    comboBox329.SelectedIndex = output[17];
+                    comboBox328.SelectedIndex = output[18];
+                    comboBox327.SelectedIndex = output[19];
+                    comboBox325.SelectedIndex = output[20];
+                    comboBox324.SelectedIndex = output[21];
                     // Inverted as in the other blocks: byte 50 selects item 0, and byte 51 clears
                     // the selection.
                     comboBox349.SelectedIndex = 50 - output[22];
@@ -662,17 +662,17 @@ namespace Sokol {
             if (!wait()) { return false; }
             if (output[2] == 133) {	//если дополнительные свойства 3-го датчика (Форма упр. при настройке ВУ)
                 try {
-                    comboBox363.SelectedIndex = (int)output[4];
-                    comboBox367.SelectedIndex = (int)output[5];
-                    comboBox369.SelectedIndex = (int)output[6];
-                    comboBox368.SelectedIndex = (int)output[7];
-                    comboBox361.SelectedIndex = (int)output[8];
-                    comboBox365.SelectedIndex = (int)output[9];
-                    comboBox364.SelectedIndex = (int)output[10];
-                    comboBox362.SelectedIndex = (int)output[11];
+                    comboBox363.SelectedIndex = output[4];
+                    comboBox367.SelectedIndex = output[5];
+                    comboBox369.SelectedIndex = output[6];
+                    comboBox368.SelectedIndex = output[7];
+                    comboBox361.SelectedIndex = output[8];
+                    comboBox365.SelectedIndex = output[9];
+                    comboBox364.SelectedIndex = output[10];
+                    comboBox362.SelectedIndex = output[11];
                     // Byte 22 fills a list of the first sensor-3 group, read here directly as an
                     // index.
-                    comboBox326.SelectedIndex = (int)output[22];
+                    comboBox326.SelectedIndex = output[22];
                 }
                 catch {
                     MessageBox.Show("Ошибка №846:\rНеверный ответ устройства...",

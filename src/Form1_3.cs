@@ -123,37 +123,37 @@ namespace Sokol
 				{
 					// Assignments run in order. If one throws, the boxes set before it already
 					// show new values and the rest keep their old ones.
-					comboBox1.SelectedIndex = (int)output[4]; //tГГуст
-					comboBox6.SelectedIndex = (int)output[5]; //tГГзад
-					comboBox9.SelectedIndex = (int)output[6]; //tГВуст
-					comboBox12.SelectedIndex = (int)output[7]; //tГВзад
-					comboBox15.SelectedIndex = (int)output[8]; //tГВСВуст
-					comboBox30.SelectedIndex = (int)output[9]; //tГВСВзад
-					comboBox27.SelectedIndex = (int)output[10]; //tОГГуст
-					comboBox24.SelectedIndex = (int)output[11]; //tОГГзад
-					comboBox21.SelectedIndex = (int)output[12]; //tпГГСВ_СВуст
-					comboBox2.SelectedIndex = (int)output[13]; //пГГСВ_СВзад
-					comboBox5.SelectedIndex = (int)output[14]; //tГГСВуст
-					comboBox8.SelectedIndex = (int)output[15]; //tГГСВзад
-					comboBox11.SelectedIndex = (int)output[16]; //Y2/4уст
-					comboBox14.SelectedIndex = (int)output[17]; //Y2/4зад
-					comboBox17.SelectedIndex = (int)output[18]; //пОГГ_РО2/4уст
-					comboBox20.SelectedIndex = (int)output[19]; //пОГГ_РО2/4зад
-					comboBox23.SelectedIndex = (int)output[20]; //пОГГуст
-					comboBox26.SelectedIndex = (int)output[21]; //пОГГзад
+					comboBox1.SelectedIndex = output[4]; //tГГуст
+					comboBox6.SelectedIndex = output[5]; //tГГзад
+					comboBox9.SelectedIndex = output[6]; //tГВуст
+					comboBox12.SelectedIndex = output[7]; //tГВзад
+					comboBox15.SelectedIndex = output[8]; //tГВСВуст
+					comboBox30.SelectedIndex = output[9]; //tГВСВзад
+					comboBox27.SelectedIndex = output[10]; //tОГГуст
+					comboBox24.SelectedIndex = output[11]; //tОГГзад
+					comboBox21.SelectedIndex = output[12]; //tпГГСВ_СВуст
+					comboBox2.SelectedIndex = output[13]; //пГГСВ_СВзад
+					comboBox5.SelectedIndex = output[14]; //tГГСВуст
+					comboBox8.SelectedIndex = output[15]; //tГГСВзад
+					comboBox11.SelectedIndex = output[16]; //Y2/4уст
+					comboBox14.SelectedIndex = output[17]; //Y2/4зад
+					comboBox17.SelectedIndex = output[18]; //пОГГ_РО2/4уст
+					comboBox20.SelectedIndex = output[19]; //пОГГ_РО2/4зад
+					comboBox23.SelectedIndex = output[20]; //пОГГуст
+					comboBox26.SelectedIndex = output[21]; //пОГГзад
 					// This is the inverse of the write mapping, index = 50 - byte, so 50 → index 0
 					// and 0 → index 50. A byte of 51 gives -1, which clears the selection without
 					// throwing. 52 and above, or an index past the end of the list, throw and land
 					// in the catch.
-					comboBox3.SelectedIndex = 50-(int)output[22]; //кГГуст
-					comboBox4.SelectedIndex = 50-(int)output[23]; //кГГзад
-					comboBox7.SelectedIndex = 50-(int)output[24]; //кГВуст
-					comboBox10.SelectedIndex = 50-(int)output[25]; //кГВзад
-					comboBox13.SelectedIndex = 50-(int)output[26]; //кГВСВуст
-					comboBox28.SelectedIndex = 50-(int)output[27]; //кГВСВзад
-					comboBox25.SelectedIndex = 50-(int)output[28]; //кГГСВуст
-					comboBox22.SelectedIndex = 50-(int)output[29]; //кГГСВзад
-					comboBox19.SelectedIndex = 50-(int)output[30]; //кОГГуст=пОГГ_ГГ 1...2 уст
+					comboBox3.SelectedIndex = 50-output[22]; //кГГуст
+					comboBox4.SelectedIndex = 50-output[23]; //кГГзад
+					comboBox7.SelectedIndex = 50-output[24]; //кГВуст
+					comboBox10.SelectedIndex = 50-output[25]; //кГВзад
+					comboBox13.SelectedIndex = 50-output[26]; //кГВСВуст
+					comboBox28.SelectedIndex = 50-output[27]; //кГВСВзад
+					comboBox25.SelectedIndex = 50-output[28]; //кГГСВуст
+					comboBox22.SelectedIndex = 50-output[29]; //кГГСВзад
+					comboBox19.SelectedIndex = 50-output[30]; //кОГГуст=пОГГ_ГГ 1...2 уст
 				}
 				catch { MessageBox.Show("Ошибка №808:\rНеверный ответ устройства...", "Неверный ответ устройства", MessageBoxButtons.OK, MessageBoxIcon.Error); return false;}
 			}
@@ -171,16 +171,16 @@ namespace Sokol
 			{
 				try
 				{
-					comboBox45.SelectedIndex = (int)output[4]; //tP1уст
-					comboBox42.SelectedIndex = (int)output[5]; //tP0уст
-					comboBox40.SelectedIndex = (int)output[6]; //tP3уст
-					comboBox38.SelectedIndex = (int)output[7]; //tPуст
-					comboBox44.SelectedIndex = (int)output[8]; //tP1зад
-					comboBox34.SelectedIndex = (int)output[9]; //tP0зад
-					comboBox33.SelectedIndex = (int)output[10]; //tP3зад
-					comboBox32.SelectedIndex = (int)output[11]; //tPзад
+					comboBox45.SelectedIndex = output[4]; //tP1уст
+					comboBox42.SelectedIndex = output[5]; //tP0уст
+					comboBox40.SelectedIndex = output[6]; //tP3уст
+					comboBox38.SelectedIndex = output[7]; //tPуст
+					comboBox44.SelectedIndex = output[8]; //tP1зад
+					comboBox34.SelectedIndex = output[9]; //tP0зад
+					comboBox33.SelectedIndex = output[10]; //tP3зад
+					comboBox32.SelectedIndex = output[11]; //tPзад
 					// Byte 22 of this reply fills comboBox52 directly, with no reversal.
-					comboBox52.SelectedIndex = (int)output[22]; //tPзад
+					comboBox52.SelectedIndex = output[22]; //tPзад
 				}
 				catch {MessageBox.Show("Ошибка №810:\rНеверный ответ устройства...", "Неверный ответ устройства", MessageBoxButtons.OK, MessageBoxIcon.Error); return false;}
 			}
@@ -283,40 +283,40 @@ namespace Sokol
 			{
 				try
 				{
-					comboBox139.SelectedIndex = (int)output[4]; //tГГуст
-					comboBox136.SelectedIndex = (int)output[5]; //tОГГуст
-					comboBox134.SelectedIndex = (int)output[6]; //tОГГзад
-					comboBox132.SelectedIndex = (int)output[7]; //tГВуст
-					comboBox130.SelectedIndex = (int)output[8]; //tГВзад
-					comboBox128.SelectedIndex = (int)output[9]; //tГВСВуст
-					comboBox126.SelectedIndex = (int)output[10]; //tГВСВзад
-					comboBox124.SelectedIndex = (int)output[11]; //t4ГВ1/4уст
-					comboBox122.SelectedIndex = (int)output[12]; //t4ГВ1/4зад
-					comboBox138.SelectedIndex = (int)output[13]; //Y2/4зад-ОГГзад
-					comboBox120.SelectedIndex = (int)output[14]; //пГГСВ_СВ3уст
-					comboBox119.SelectedIndex = (int)output[15]; //пГГСВ_СВ3зад
-					comboBox118.SelectedIndex = (int)output[16]; //пОГГ_ги1/2_ГГуст
-					comboBox117.SelectedIndex = (int)output[17]; //пОГГ_ги1/2_ГГзад
-					comboBox116.SelectedIndex = (int)output[18]; //tОГГСВуст
-					comboBox115.SelectedIndex = (int)output[19]; //tОГГСВзад
-					comboBox113.SelectedIndex = (int)output[20]; //пОГГуст
-					comboBox112.SelectedIndex = (int)output[21]; //пОГГзад
+					comboBox139.SelectedIndex = output[4]; //tГГуст
+					comboBox136.SelectedIndex = output[5]; //tОГГуст
+					comboBox134.SelectedIndex = output[6]; //tОГГзад
+					comboBox132.SelectedIndex = output[7]; //tГВуст
+					comboBox130.SelectedIndex = output[8]; //tГВзад
+					comboBox128.SelectedIndex = output[9]; //tГВСВуст
+					comboBox126.SelectedIndex = output[10]; //tГВСВзад
+					comboBox124.SelectedIndex = output[11]; //t4ГВ1/4уст
+					comboBox122.SelectedIndex = output[12]; //t4ГВ1/4зад
+					comboBox138.SelectedIndex = output[13]; //Y2/4зад-ОГГзад
+					comboBox120.SelectedIndex = output[14]; //пГГСВ_СВ3уст
+					comboBox119.SelectedIndex = output[15]; //пГГСВ_СВ3зад
+					comboBox118.SelectedIndex = output[16]; //пОГГ_ги1/2_ГГуст
+					comboBox117.SelectedIndex = output[17]; //пОГГ_ги1/2_ГГзад
+					comboBox116.SelectedIndex = output[18]; //tОГГСВуст
+					comboBox115.SelectedIndex = output[19]; //tОГГСВзад
+					comboBox113.SelectedIndex = output[20]; //пОГГуст
+					comboBox112.SelectedIndex = output[21]; //пОГГзад
 					
-					comboBox137.SelectedIndex = 50-(int)output[22]; //кГГуст
-					comboBox135.SelectedIndex = 50-(int)output[23]; //кОГГуст
-					comboBox133.SelectedIndex = 50-(int)output[24]; //кОГГзад
-					comboBox131.SelectedIndex = 50-(int)output[25]; //кГВуст
-					comboBox129.SelectedIndex = 50-(int)output[26]; //кГВзад
-					comboBox127.SelectedIndex = 50-(int)output[27]; //кГВСВуст
-					comboBox125.SelectedIndex = 50-(int)output[28]; //кГВСВзад
-					comboBox123.SelectedIndex = 50-(int)output[29]; //к4ГВ1/4уст
-					comboBox121.SelectedIndex = 50-(int)output[30]; //к4ГВ1/4зад
+					comboBox137.SelectedIndex = 50-output[22]; //кГГуст
+					comboBox135.SelectedIndex = 50-output[23]; //кОГГуст
+					comboBox133.SelectedIndex = 50-output[24]; //кОГГзад
+					comboBox131.SelectedIndex = 50-output[25]; //кГВуст
+					comboBox129.SelectedIndex = 50-output[26]; //кГВзад
+					comboBox127.SelectedIndex = 50-output[27]; //кГВСВуст
+					comboBox125.SelectedIndex = 50-output[28]; //кГВСВзад
+					comboBox123.SelectedIndex = 50-output[29]; //к4ГВ1/4уст
+					comboBox121.SelectedIndex = 50-output[30]; //к4ГВ1/4зад
 					
 					// NumericUpDown.Value throws ArgumentOutOfRangeException when the byte is
 					// outside the control's Minimum..Maximum. The catch reports it as error 814,
 					// and the drop-downs above are already updated by then.
-					numericUpDown4.Value = (int)output[31];
-					numericUpDown5.Value = (int)output[32];
+					numericUpDown4.Value = output[31];
+					numericUpDown5.Value = output[32];
 				}
 				catch {MessageBox.Show("Ошибка №814:\rНеверный ответ устройства...", "Неверный ответ устройства", MessageBoxButtons.OK, MessageBoxIcon.Error); return false;}
 			}
@@ -331,17 +331,17 @@ namespace Sokol
 			{
 				try
 				{
-					comboBox105.SelectedIndex = (int)output[4]; //КГГ_медлуст
-					comboBox109.SelectedIndex = (int)output[5]; //КГВ_медлуст
-					comboBox111.SelectedIndex = (int)output[6]; //КГВСВ_медлуст
+					comboBox105.SelectedIndex = output[4]; //КГГ_медлуст
+					comboBox109.SelectedIndex = output[5]; //КГВ_медлуст
+					comboBox111.SelectedIndex = output[6]; //КГВСВ_медлуст
 					// Entries without a label still belong to the frame. Their positions 7, 10, 11
 					// and 22 must match write_pdu_2.
-					comboBox110.SelectedIndex = (int)output[7];
-					comboBox90.SelectedIndex = (int)output[8]; //KОГ1...2_медлуст
-					comboBox107.SelectedIndex = (int)output[9]; //КОГГ_медлуст
-					comboBox106.SelectedIndex = (int)output[10];
-					comboBox104.SelectedIndex = (int)output[11];
-					comboBox114.SelectedIndex = (int)output[22];
+					comboBox110.SelectedIndex = output[7];
+					comboBox90.SelectedIndex = output[8]; //KОГ1...2_медлуст
+					comboBox107.SelectedIndex = output[9]; //КОГГ_медлуст
+					comboBox106.SelectedIndex = output[10];
+					comboBox104.SelectedIndex = output[11];
+					comboBox114.SelectedIndex = output[22];
 				}
 				catch {MessageBox.Show("Ошибка №816:\rНеверный ответ устройства...", "Неверный ответ устройства", MessageBoxButtons.OK, MessageBoxIcon.Error); return false;}
 			}
@@ -447,39 +447,39 @@ namespace Sokol
 			{
 				try
 				{
-					comboBox185.SelectedIndex = (int)output[4]; //tГГуст
-					comboBox182.SelectedIndex = (int)output[5]; //tОГГуст
-					comboBox180.SelectedIndex = (int)output[6]; //tОГГзад
-					comboBox178.SelectedIndex = (int)output[7]; //tГВуст
-					comboBox176.SelectedIndex = (int)output[8]; //tГВзад
-					comboBox174.SelectedIndex = (int)output[9]; //tГВСВуст
-					comboBox172.SelectedIndex = (int)output[10]; //tГВСВзад
-					comboBox170.SelectedIndex = (int)output[11]; //t4ГВ1/4уст
-					comboBox168.SelectedIndex = (int)output[12]; //t4ГВ1/4зад
-					comboBox184.SelectedIndex = (int)output[13]; //Y2/4зад-ОГГзад
-					comboBox166.SelectedIndex = (int)output[14]; //пГГСВ_СВ3уст
-					comboBox165.SelectedIndex = (int)output[15]; //пГГСВ_СВ3зад
-					comboBox164.SelectedIndex = (int)output[16]; //пОГГ_ги1/2_ГГуст
-					comboBox163.SelectedIndex = (int)output[17]; //пОГГ_ги1/2_ГГзад
-					comboBox162.SelectedIndex = (int)output[18]; //tОГГСВуст
-					comboBox161.SelectedIndex = (int)output[19]; //tОГГСВзад
-					comboBox159.SelectedIndex = (int)output[20]; //пОГГуст
-					comboBox158.SelectedIndex = (int)output[21]; //пОГГзад
+					comboBox185.SelectedIndex = output[4]; //tГГуст
+					comboBox182.SelectedIndex = output[5]; //tОГГуст
+					comboBox180.SelectedIndex = output[6]; //tОГГзад
+					comboBox178.SelectedIndex = output[7]; //tГВуст
+					comboBox176.SelectedIndex = output[8]; //tГВзад
+					comboBox174.SelectedIndex = output[9]; //tГВСВуст
+					comboBox172.SelectedIndex = output[10]; //tГВСВзад
+					comboBox170.SelectedIndex = output[11]; //t4ГВ1/4уст
+					comboBox168.SelectedIndex = output[12]; //t4ГВ1/4зад
+					comboBox184.SelectedIndex = output[13]; //Y2/4зад-ОГГзад
+					comboBox166.SelectedIndex = output[14]; //пГГСВ_СВ3уст
+					comboBox165.SelectedIndex = output[15]; //пГГСВ_СВ3зад
+					comboBox164.SelectedIndex = output[16]; //пОГГ_ги1/2_ГГуст
+					comboBox163.SelectedIndex = output[17]; //пОГГ_ги1/2_ГГзад
+					comboBox162.SelectedIndex = output[18]; //tОГГСВуст
+					comboBox161.SelectedIndex = output[19]; //tОГГСВзад
+					comboBox159.SelectedIndex = output[20]; //пОГГуст
+					comboBox158.SelectedIndex = output[21]; //пОГГзад
 					
 					// Reversed as in read_pdu_2: a byte of 50 selects index 0, and 51 clears the
 					// selection.
-					comboBox183.SelectedIndex = 50-(int)output[22]; //кГГуст
-					comboBox181.SelectedIndex = 50-(int)output[23]; //кОГГуст
-					comboBox179.SelectedIndex = 50-(int)output[24]; //кОГГзад
-					comboBox177.SelectedIndex = 50-(int)output[25]; //кГВуст
-					comboBox175.SelectedIndex = 50-(int)output[26]; //кГВзад
-					comboBox173.SelectedIndex = 50-(int)output[27]; //кГВСВуст
-					comboBox171.SelectedIndex = 50-(int)output[28]; //кГВСВзад
-					comboBox169.SelectedIndex = 50-(int)output[29]; //к4ГВ1/4уст
-					comboBox167.SelectedIndex = 50-(int)output[30]; //к4ГВ1/4зад
+					comboBox183.SelectedIndex = 50-output[22]; //кГГуст
+					comboBox181.SelectedIndex = 50-output[23]; //кОГГуст
+					comboBox179.SelectedIndex = 50-output[24]; //кОГГзад
+					comboBox177.SelectedIndex = 50-output[25]; //кГВуст
+					comboBox175.SelectedIndex = 50-output[26]; //кГВзад
+					comboBox173.SelectedIndex = 50-output[27]; //кГВСВуст
+					comboBox171.SelectedIndex = 50-output[28]; //кГВСВзад
+					comboBox169.SelectedIndex = 50-output[29]; //к4ГВ1/4уст
+					comboBox167.SelectedIndex = 50-output[30]; //к4ГВ1/4зад
 					
-					numericUpDown6.Value = (int)output[31];
-					numericUpDown7.Value = (int)output[32];					
+					numericUpDown6.Value = output[31];
+					numericUpDown7.Value = output[32];					
 					
 				}
 				catch {MessageBox.Show("Ошибка №820:\rНеверный ответ устройства...", "Неверный ответ устройства", MessageBoxButtons.OK, MessageBoxIcon.Error); return false;}
@@ -496,15 +496,15 @@ namespace Sokol
 			{
 				try
 				{
-					comboBox151.SelectedIndex = (int)output[4]; //КГГ_медлуст
-					comboBox155.SelectedIndex = (int)output[5]; //КГВ_медлуст
-					comboBox157.SelectedIndex = (int)output[6]; //КГВСВ_медлуст
-					comboBox156.SelectedIndex = (int)output[7];
-					comboBox149.SelectedIndex = (int)output[8]; //KОГ1...2_медлуст
-					comboBox153.SelectedIndex = (int)output[9]; //КОГГ_медлуст
-					comboBox152.SelectedIndex = (int)output[10];
-					comboBox150.SelectedIndex = (int)output[11];
-					comboBox160.SelectedIndex = (int)output[22];
+					comboBox151.SelectedIndex = output[4]; //КГГ_медлуст
+					comboBox155.SelectedIndex = output[5]; //КГВ_медлуст
+					comboBox157.SelectedIndex = output[6]; //КГВСВ_медлуст
+					comboBox156.SelectedIndex = output[7];
+					comboBox149.SelectedIndex = output[8]; //KОГ1...2_медлуст
+					comboBox153.SelectedIndex = output[9]; //КОГГ_медлуст
+					comboBox152.SelectedIndex = output[10];
+					comboBox150.SelectedIndex = output[11];
+					comboBox160.SelectedIndex = output[22];
 				}
 				catch {MessageBox.Show("Ошибка №822:\rНеверный ответ устройства...", "Неверный ответ устройства", MessageBoxButtons.OK, MessageBoxIcon.Error); return false;}
 			}
