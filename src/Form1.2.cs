@@ -1,9 +1,7 @@
 using System;
 using System.Drawing;
-using System.Runtime.Serialization.Formatters;
 using System.IO.Ports;
 using System.Threading;
-using System.Windows;
 using System.Windows.Forms;
 
 
@@ -90,21 +88,15 @@ namespace Sokol
         /// </summary>
         public string SetPortName(string defaultPortName)
         {
-            string _defaultPortName;
             try
             {
-                _defaultPortName = "";
                 foreach (string s in SerialPort.GetPortNames())
                 {
                     comboBox51.Items.Add(s);
                 }
-                if (_defaultPortName == "")
-                {
-                    _defaultPortName = defaultPortName;
-                }
                 comboBox51.SelectedIndex = 0;
                 pictureBox6.Visible = true;
-                return _defaultPortName;
+                return defaultPortName;
             }
             catch
             {
@@ -148,7 +140,7 @@ namespace Sokol
                 }
                 else
                 {
-                    transmit[1] = 0; ;
+                    transmit[1] = 0;
                 }
                 transmit[0] = 0x7E; // стартовый байт
                 // transmit must hold at least posylka bytes.
