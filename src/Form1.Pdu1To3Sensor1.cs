@@ -61,8 +61,8 @@ namespace Sokol
 			// Every request in this file starts with flagReciv cleared, the second frame as well
 			// as the first.
 			flagReciv = false;
-			// transmit is not cleared between frames. This frame overwrites only bytes 4–11 and
-			// 22, so bytes 12–21 and 23–32 still carry the values written for command 20.
+			// transmitt zeroed transmit after the first frame. This frame sets only bytes 4–11 and
+			// 22, so bytes 12–21 and 23–32 go out as 0.
 			transmit[2] = 21;
 			transmit[3] = 0;
 			transmit[4] = Convert.ToByte(comboBox97.SelectedIndex); //630F 6ECF
@@ -230,8 +230,8 @@ namespace Sokol
 				return false;
 			}
 			flagReciv = false;
-			// As in write_pdu_1, only bytes 4–11 and 22 are overwritten. The other bytes still
-			// hold the command 22 values.
+			// As in write_pdu_1, only bytes 4–11 and 22 are set. The other bytes go out as 0,
+			// because transmitt cleared the buffer after the command 22 frame.
 			transmit[2] = 23;
 			transmit[3] = 0;
 			transmit[4] = Convert.ToByte(comboBox45.SelectedIndex); //tP1уст
@@ -396,7 +396,7 @@ namespace Sokol
 				return false;
 			}
 			flagReciv = false;
-			// Bytes 12–21 and 23–32 are left over from the command 20 frame.
+			// Bytes 12–21 and 23–32 go out as 0: transmitt cleared them after the command 20 frame.
 			transmit[2] = 21;
 			transmit[3] = 1;
 			transmit[4] = Convert.ToByte(comboBox105.SelectedIndex); //КГГ_медлуст
@@ -557,7 +557,7 @@ namespace Sokol
 				return false;
 			}
 			flagReciv = false;
-			// Only bytes 4–11 and 22 change here; the other bytes keep the command 20 contents.
+			// Only bytes 4–11 and 22 are set here; the other bytes were cleared after the command 20 frame.
 			transmit[2] = 21;
 			transmit[3] = 2;
 			transmit[4] = Convert.ToByte(comboBox151.SelectedIndex); //КГГ_медлуст

@@ -13,7 +13,7 @@ namespace Sokol {
             // to this exchange only.
             flagReciv = false;
             // Byte 2 carries the command code and byte 3 the unit number. All other bytes of
-            // transmit keep whatever the previous exchange left there.
+            // transmit are 0, as transmitt clears it after each send.
             transmit[2] = 30;
             transmit[3] = 3;
 
@@ -172,8 +172,8 @@ namespace Sokol {
                 return false;
             }
 
-            // The second frame reuses the same buffer. Only bytes 2–11 and 22 are rewritten, so
-            // bytes 12–21 and 23–32 still hold the first frame's values when it goes out.
+            // The second frame reuses the buffer, which transmitt zeroed after the first one. Only
+            // bytes 2–11 and 22 are set, so bytes 12–21 and 23–32 go out as 0.
             flagReciv = false;
             transmit[2] = 21;
             transmit[3] = 3;
@@ -330,7 +330,7 @@ namespace Sokol {
         //-----------------------------Запись массива конфиг. параметров для ВУ и дополнительных 2-го порта (КПДУ)--------
         public bool write_pdu_5() {
             // Writes unit 4 with commands 20 and 21. The layout is the same as in write_pdu_4, so
-            // bytes 12–21 and 23–32 of the second frame again carry over from the first.
+            // bytes 12–21 and 23–32 of the second frame again go out as 0.
             flagReciv = false;
             transmit[2] = 20;
             transmit[3] = 4;
@@ -553,8 +553,8 @@ namespace Sokol {
                 return false;
             }
 
-            // The second frame rewrites bytes 2–11 and 22 only, and the rest of the buffer keeps
-            // the first frame's contents.
+            // The second frame sets bytes 2–11 and 22 only, and the rest of the buffer stays as
+            // transmitt cleared it after the first frame.
             flagReciv = false;
             transmit[2] = 23;
             transmit[3] = 1;

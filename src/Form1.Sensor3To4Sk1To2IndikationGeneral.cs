@@ -63,9 +63,9 @@ public bool write_sensor_3()
                     MessageBox.Show("Ошибка №848:\rНеверный ответ устройства...\rСбой передачи данных!","Сбой передачи данных!",MessageBoxButtons.OK,MessageBoxIcon.Error);
                                 return false;
                             }
-                            // Only bytes 4 to 11 and 22 are assigned for this frame. The buffer is
-                            // shared and not cleared, so bytes 12 to 21 and 23 to 30 still hold
-                            // the values from the first frame when this one is sent.
+                            // Only bytes 4 to 11 and 22 are assigned for this frame. transmitt
+                            // cleared the buffer after the first frame, so bytes 12 to 21 and 23
+                            // to 32 go out as 0.
                             flagReciv = false;
                             transmit[2] = 23;
                             transmit[3] = 2;
@@ -272,8 +272,8 @@ Cursor=Cursors.Default;
                     MessageBox.Show("Ошибка №854:\rНеверный ответ устройства...\rСбой передачи данных!","Сбой передачи данных!",MessageBoxButtons.OK,MessageBoxIcon.Error);
                                 return false;
                             }
-                            // As in write_sensor_3, bytes not assigned in this frame keep the
-                            // first frame's values.
+                            // As in write_sensor_3, bytes not assigned in this frame go out as
+                            // 0.
                             flagReciv = false;
                             transmit[2] = 23;
                             transmit[3] = 3;
@@ -645,8 +645,8 @@ Cursor=Cursors.Default;
                         public bool read_indikation()
                         {
                             flagReciv = false;
-                            // transmit[3] is not assigned here, so this frame carries whatever
-                            // byte 3 the previous command left in the buffer.
+                            // transmit[3] is not assigned here. transmitt cleared the buffer
+                            // after the last send, so byte 3 goes out as 0.
                             transmit[2] = 36;
                             transmitt();
                             if(!wait())
@@ -697,7 +697,7 @@ Cursor=Cursors.Default;
                         public bool write_indikation()
                         {
                             flagReciv = false;
-                            // Byte 3 is left as the previous command set it, as in
+                            // Byte 3 is not set and goes out as 0, as in
                             // read_indikation.
                             transmit[2] = 26;
                             transmit[4] = Convert.ToByte(comboBox499.SelectedIndex);
@@ -749,8 +749,8 @@ Cursor=Cursors.Default;
                         public bool read_general()
                         {
                             flagReciv = false;
-                            // Byte 3 is not set for this request either and keeps its previous
-                            // contents.
+                            // Byte 3 is not set for this request either and goes out as
+                            // 0.
                             transmit[2] = 37;
                             transmitt();
                             if(!wait())
